@@ -33,4 +33,9 @@ public class TankLife : MonoBehaviour {
 		
 		
 	}
+	
+	// The health bar is a separate object, so it goes with the tank.
+	void OnDestroy () {
+		Object.Destroy(lifehud);
+	}
 }

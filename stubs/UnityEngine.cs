@@ -30,6 +30,26 @@ namespace UnityEngine
 
 	public class Object
 	{
+		private bool destroyed;
+
+		// Destroys a GameObject at once (the engine waits for the frame's end): sends OnDestroy, then destroys its child objects.
+		public static void Destroy(Object obj)
+		{
+			GameObject gone = obj as GameObject;
+			if (gone == null || gone.destroyed)
+				return;
+			gone.destroyed = true;
+			gone.SendMessage("OnDestroy");
+			foreach (Transform child in gone.transform.ToList())
+				Destroy(child.gameObject);
+		}
+
+		// False for a destroyed object, as the engine's objects test.
+		public static implicit operator bool(Object exists)
+		{
+			return !ReferenceEquals(exists, null) && !exists.destroyed;
+		}
+
 		// Copies a GameObject with its components and child objects, and places the copy.
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
 		{

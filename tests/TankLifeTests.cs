@@ -5,7 +5,7 @@ using Xunit;
 public class TankLifeTests
 {
 	[Fact]
-	public void HudFollowsTheTankFacesTheCameraAndShowsLife()
+	public void HudFollowsTheTankFacesTheCameraShowsLifeAndGoesWithIt()
 	{
 		Camera camera = new GameObject().AddComponent<Camera>();
 		camera.transform.rotation = new Quaternion { y = 0.7071068f, w = 0.7071068f };
@@ -30,5 +30,8 @@ public class TankLifeTests
 		Assert.Equal(new Vector3(1, 4, 1), hud.transform.position);
 		Assert.Equal(camera.transform.rotation, hud.transform.rotation);
 		Assert.Equal(new Vector3(0.006f, 0.006f, 0.006f), hud.transform.localScale);
+
+		Object.Destroy(tank);
+		Assert.False(hud);
 	}
 }
