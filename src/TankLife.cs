@@ -12,7 +12,7 @@ public class TankLife : MonoBehaviour {
 	private float height;
 	
 	
-	private int tlife = 5; 
+	private int maxLife = 5; 
 	// Use this for initialization
 	void Start () {
 		lifehud = (GameObject)Object.Instantiate(TankLife_Hud,transform.position,transform.rotation);
@@ -29,7 +29,7 @@ public class TankLife : MonoBehaviour {
 		// Matching the camera's rotation keeps the bar facing the view.
 		lifehud.transform.rotation = Camera.main.transform.rotation;
 		// Casts avoid integer division; with the maximum of 5, life 3 fills the slider to 0.6.
-		hudslider.value = (float)life / (float)tlife;
+		hudslider.value = (float)life / (float)maxLife;
 		
 		
 	}
