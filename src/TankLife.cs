@@ -24,12 +24,11 @@ public class TankLife : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		
-		Vector3 temp = new Vector3(transform.position.x,transform.position.y + height + 1,transform.position.z);
-		lifehud.transform.position = temp;
+		lifehud.transform.position = new Vector3(transform.position.x,transform.position.y + height + 1,transform.position.z);
 		// Matching the camera's rotation keeps the bar facing the view.
 		lifehud.transform.rotation = Camera.main.transform.rotation;
-		// Casts avoid integer division; with the maximum of 5, life 3 fills the slider to 0.6.
-		hudslider.value = (float)life / (float)maxLife;
+		// The cast avoids integer division; with the maximum of 5, life 3 fills the slider to 0.6.
+		hudslider.value = (float)life / maxLife;
 		
 		
 	}
