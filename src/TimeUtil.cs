@@ -25,10 +25,10 @@ public class TimeUtil
 			else if(milliSecondsDigitNum == 2)
 			{
 				ms/=10;
-				return String.Format("{0}:{1}",FormatSecondToString(s,isShowHour),ms<10?("0" + ms):ms.ToString());
+				return String.Format("{0}:{1}",FormatSecondToString(s,isShowHour),ms<10?(ZERO + ms):ms.ToString());
 			}
 			else
-				return String.Format("{0}:{1}",FormatSecondToString(s,isShowHour),ms<10?(DOUBLE_ZERO + ms):(ms<100 ? ("0" + ms) : ms.ToString()));
+				return String.Format("{0}:{1}",FormatSecondToString(s,isShowHour),ms<10?(DOUBLE_ZERO + ms):(ms<100 ? (ZERO + ms) : ms.ToString()));
 		}
 		
 		/// <summary>
@@ -48,14 +48,14 @@ public class TimeUtil
 			// At an hour or more, output needs isShowHour; otherwise an empty string is returned.
 			if(min < 60)
 			{
-				rs = String.Format("{0} : {1}",min < 10?"0" + min : min.ToString(),sec < 10? "0" + sec : sec.ToString());
+				rs = String.Format("{0} : {1}",min < 10?ZERO + min : min.ToString(),sec < 10? ZERO + sec : sec.ToString());
 			}
 			else if(isShowHour)
 			{
 				// 3725 seconds gives hour 1, min 2, sec 5: "1 : 02 : 05".
 				int hour = seconds / 3600;
 				min  -= hour*60;
-				rs = String.Format("{0} : {1} : {2}",hour,min < 10?"0" + min : min.ToString(), sec < 10? "0" + sec : sec.ToString());
+				rs = String.Format("{0} : {1} : {2}",hour,min < 10?ZERO + min : min.ToString(), sec < 10? ZERO + sec : sec.ToString());
 			}
 			
 			return rs;
