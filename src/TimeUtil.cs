@@ -13,8 +13,7 @@ public class TimeUtil
 		// milliSecondsDigitNum 是显示到几位毫秒
 		public static string FormatMilliSecondsToString(int time,int milliSecondsDigitNum = 2,bool isShowHour = false)
 		{
-			// time is in milliseconds: 65432 gives s = 65, ms = 432, and with two digits "01 :
-			// 05:43".
+			// time is in milliseconds: 65432 gives s = 65, ms = 432, and with two digits "01 : 05:43".
 			int s = time/1000;
 			int ms = time%1000;
 			if(milliSecondsDigitNum == 1)
